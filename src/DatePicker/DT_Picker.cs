@@ -125,9 +125,9 @@ namespace DatePicker
             
             try
             {
-                // The format string is passed as a char array with no trailing null, and
+                // The format string is passed as a char array ending in a null, and
                 // SendMessage's return value is ignored; true only means no managed exception.
-                SendMessageSTR(DTPr_hWnd, DTM_SETFORMATW, 0, strFormat.ToCharArray());
+                SendMessageSTR(DTPr_hWnd, DTM_SETFORMATW, 0, (strFormat + "\0").ToCharArray());
                 return true;
             }
             catch (Exception)
@@ -208,15 +208,16 @@ namespace DatePicker
         /// The field order must match the native SYSTEMTIME layout: eight 16-bit fields, year
         /// first, milliseconds last.
         /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
         public class SystemTime
         {
             public ushort Year;
             public ushort Month;
+            public ushort DayOfWeek = 0;
             public ushort Day;
             public ushort Hour;
             public ushort Minute;
             public ushort Second;
-            public ushort DayOfWeek = 0;
             public ushort MilliSecond = 0;
         }
 

@@ -147,6 +147,86 @@ namespace PocketRegistry
         }
 
         /// <summary>
+        /// 读取已打开KEY的字符串型键值
+        /// </summary>
+        /// <param name="Key">KEY</param>
+        /// <param name="Name">名称</param>
+        /// <returns>第一个NUL之前的文本，不存在时返回""</returns>
+        private static unsafe string GetStringValue(uint Key, string Name)
+        {
+            uint type;
+            uint size = 256;
+            byte[] data = new byte[size];
+            int ret;
+            fixed (byte* p = data) ret = RegQueryValueEx(Key, Name, 0, out type, p, ref size);
+            // A value longer than the first buffer answers ERROR_MORE_DATA with the size needed.
+            if (ret == ERROR_MORE_DATA)
+            {
+                data = new byte[size];
+                fixed (byte* p = data) ret = RegQueryValueEx(Key, Name, 0, out type, p, ref size);
+            }
+            if (ret != 0) return "";
+
+            string Value = System.Text.Encoding.Unicode.GetString(data, 0, (int)size);
+            int end = Value.IndexOf('\0');
+            return (end < 0) ? Value : Value.Substring(0, end);
+        }
+
+        /// <summary>
+        /// 读取已打开KEY的整形键值
+        /// </summary>
+        /// <param name="Key">KEY</param>
+        /// <param name="Name">名称</param>
+        /// <param name="Value">返回的键值</param>
+        /// <returns>成功返回0</returns>
+        private static unsafe int GetDwordValue(uint Key, string Name, ref int Value)
+        {
+            uint type;
+            uint size = 4;
+            byte[] data = new byte[4];
+            int ret;
+            fixed (byte* p = data) ret = RegQueryValueEx(Key, Name, 0, out type, p, ref size);
+            if (ret == 0) Value = BitConverter.ToInt32(data, 0);
+            return ret;
+        }
+
+        /// <summary>
+        /// 枚举子KEY
+        /// </summary>
+        /// <param name="key">KEY</param>
+        /// <param name="index">序号</param>
+        /// <returns>子KEY名称，没有时返回""</returns>
+        private static unsafe string EnumKeyEx2(uint key, int index)
+        {
+            // Lengths are in characters; key names are at most 255 characters plus the NUL.
+            uint len = 256;
+            uint classlen = 0;
+            byte[] name = new byte[len * 2];
+            int ret;
+            fixed (byte* p = name) ret = RegEnumKeyEx(key, index, p, ref len, 0, null, ref classlen, null);
+            if (ret != 0) return "";
+            return System.Text.Encoding.Unicode.GetString(name, 0, (int)len * 2);
+        }
+
+        /// <summary>
+        /// 枚举键值
+        /// </summary>
+        /// <param name="key">KEY</param>
+        /// <param name="index">序号</param>
+        /// <param name="type">返回的键值类型</param>
+        /// <returns>键值名称，没有时返回""</returns>
+        private static unsafe string EnumValue2(uint key, int index, ref int type)
+        {
+            uint len = 256;
+            uint datalen = 0;
+            byte[] name = new byte[len * 2];
+            int ret;
+            fixed (byte* p = name) ret = RegEnumValue(key, index, p, ref len, 0, out type, null, ref datalen);
+            if (ret != 0) return "";
+            return System.Text.Encoding.Unicode.GetString(name, 0, (int)len * 2);
+        }
+
+        /// <summary>
         /// 读取字符串型键值
         /// </summary>
         /// <param name="root">根关键字</param>
