@@ -42,7 +42,7 @@ namespace Tests
             form.Controls.Add(group);
             form.Show();
             Assert.NotEqual(IntPtr.Zero, DT_Picker.Load_DTPicker(form.Handle, "pnlDate", 150, 24));
-            Assert.Equal(1, panel.Controls.Count);
+            Assert.Single(panel.Controls);
             form.Close();
         }
     }
