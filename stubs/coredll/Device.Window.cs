@@ -39,7 +39,7 @@ namespace CoreDllStandIn
         /// <summary>GW_CHILD (5) gives the first child control, GW_HWNDNEXT (2) the next one of the same parent.</summary>
         public static IntPtr GetWindow(IntPtr window, int command)
         {
-            Control control = Control.FromHandle(window);
+            Control control = Window(window);
             Control.ControlCollection list = null;
             int index = 0;
             if (control != null && command == 5)
@@ -54,7 +54,7 @@ namespace CoreDllStandIn
 
         public static int GetWindowTextW(IntPtr window, IntPtr text, int count)
         {
-            Control control = Control.FromHandle(window);
+            Control control = Window(window);
             if (control == null || count <= 0) return 0;
             string value = control.Text.Length < count ? control.Text : control.Text.Substring(0, count - 1);
             byte[] bytes = Encoding.Unicode.GetBytes(value + "\0");
@@ -83,7 +83,7 @@ namespace CoreDllStandIn
 
         public static IntPtr CreateWindowExW(IntPtr className, int style, int x, int y, int width, int height, IntPtr parent)
         {
-            Control owner = Control.FromHandle(parent);
+            Control owner = Window(parent);
             if (owner == null || Wide(className, DatePickerClass.Length) != DatePickerClass) return IntPtr.Zero;
             DateTimePicker picker = new DateTimePicker();
             picker.Bounds = new Rectangle(x, y, width, height);
