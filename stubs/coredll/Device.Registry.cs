@@ -148,8 +148,9 @@ namespace CoreDllStandIn
         {
             RegistryKey target = Key(key);
             if (target == null) return ERROR_INVALID_HANDLE;
-            if (target.GetValue(Text(name)) == null) return ERROR_FILE_NOT_FOUND;
-            target.DeleteValue(Text(name));
+            string valueName = Text(name);
+            if (target.GetValue(valueName) == null) return ERROR_FILE_NOT_FOUND;
+            target.DeleteValue(valueName);
             return 0;
         }
 
