@@ -1,4 +1,5 @@
 using System.IO;
+using Microsoft.Win32;
 using PocketRegistry;
 using Xunit;
 
@@ -97,6 +98,26 @@ namespace Tests
             Assert.Equal(0, CERegister.RegGetDwordValue(User, path + "\\Data\\2024", "Year", ref value));
             Assert.Equal(2024, value);
             Assert.Equal("", CERegister.RegGetStringValue(User, path + "\\Data", "Extra"));
+        }
+
+        [Fact]
+        public void SavedTreeKeepsEmptyKeysNamesThatAreNoXmlNamesAndValuesAfterABinaryOne()
+        {
+            string path = Fresh("Awkward");
+            Registry.CurrentUser.CreateSubKey(path + "\\Data\\Empty").Close();
+            CERegister.RegSetStringValue(User, path + "\\Data\\My Key", "1st value", "one");
+            Registry.CurrentUser.CreateSubKey(path + "\\Data").SetValue("Blob", new byte[] { 1 }, RegistryValueKind.Binary);
+            CERegister.RegSetDwordValue(User, path + "\\Data", "Count", 42);
+            string file = System.IO.Path.GetTempFileName();
+
+            Assert.True(CERegister.SaveRegKey(User, path + "\\Data", file, "Backup"));
+            Assert.True(CERegister.ReplaceRegKey(User, path + "\\", "Data", file));
+
+            int value = 0;
+            Assert.Equal("one", CERegister.RegGetStringValue(User, path + "\\Data\\My Key", "1st value"));
+            Assert.Equal(0, CERegister.RegGetDwordValue(User, path + "\\Data", "Count", ref value));
+            Assert.Equal(42, value);
+            Assert.NotNull(Registry.CurrentUser.OpenSubKey(path + "\\Data\\Empty"));
         }
 
         [Fact]

@@ -337,10 +337,8 @@ namespace DatePicker
             // terminating null.
             char[] buf = new char[251];
 
-            GetWindowText(h, buf, 250);
-            // The whole array is appended, trailing nulls included, so the match relies on how
-            // CompareTo treats them.
-            sb.Append(buf);
+            // Only the characters that GetWindowText copied are appended, not the trailing nulls.
+            sb.Append(buf, 0, GetWindowText(h, buf, 250));
 
             if (0 == (sb.ToString()).CompareTo(pnlDateTimePickerText))
             {

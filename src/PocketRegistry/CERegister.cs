@@ -371,7 +371,8 @@ namespace PocketRegistry
                 else
                 {
                     // XML element names cannot start with a digit, so such key names get a fixed
-                    // prefix that ImportRegistry strips again.
+                    // prefix that ImportRegistry strips again; other characters that no XML name
+                    // may hold, such as a space, are encoded on export and decoded on import.
                     if (char.IsNumber(subKeyName[0]))
                         keyname = "CERegisterNumberConversion" + subKeyName;
                     else
@@ -384,7 +385,7 @@ namespace PocketRegistry
 
                 // Subkeys become child elements in enumeration order, followed by the key's
                 // values, so the XML mirrors the tree.
-                XmlNode newNode = rootNode.AppendChild(rootNode.OwnerDocument.CreateNode(XmlNodeType.Element, keyname, ""));
+                XmlNode newNode = rootNode.AppendChild(rootNode.OwnerDocument.CreateNode(XmlNodeType.Element, XmlConvert.EncodeLocalName(keyname), ""));
                 ExportRegistry(childKey, newNode);
                 RegCloseKey(childKey);
             }
@@ -410,7 +411,7 @@ namespace PocketRegistry
                     // REG_DWORD and REG_DWORD_LITTLE_ENDIAN share the value 4, so both land here.
                     case REG_DWORD:
 
-                        XmlNode valueNode = rootNode.AppendChild(rootNode.OwnerDocument.CreateNode(XmlNodeType.Element, valueName, ""));
+                        XmlNode valueNode = rootNode.AppendChild(rootNode.OwnerDocument.CreateNode(XmlNodeType.Element, XmlConvert.EncodeLocalName(valueName), ""));
 
 
                         if (valuetype == REG_SZ)
@@ -428,10 +429,10 @@ namespace PocketRegistry
                         }
 
                         break;
-                    // The first value of any other type, such as binary or multi-string, stops
-                    // export of the remaining values under this key.
+                    // A value of any other type, such as binary or multi-string, is skipped and
+                    // the remaining values under this key are still exported.
                     default:
-                        return;
+                        break;
                 }
             }
 
@@ -450,19 +451,19 @@ namespace PocketRegistry
             foreach (XmlNode node in rootNode.ChildNodes)
             {
 
-                // An element with no children is treated as a value and must carry type and value
-                // attributes, or the indexer yields null and throws.
-                if (node.ChildNodes.Count == 0)
+                // An element with no children and a type attribute is a value, and must carry a
+                // value attribute too; one with neither children nor type is an empty key.
+                if (node.ChildNodes.Count == 0 && node.Attributes["type"] != null)
                 {
                     if (node.Attributes["type"].Value == "String")
                     {
-                        SetStringValue(rootKey, node.Name, node.Attributes["value"].Value);
+                        SetStringValue(rootKey, XmlConvert.DecodeName(node.Name), node.Attributes["value"].Value);
                     }
                     else if (node.Attributes["type"].Value == "Int32")
                     {
                         // Int32.Parse throws on malformed text; the exception reaches the caller's
                         // catch and the import stops partway.
-                        SetDwordValue(rootKey, node.Name, Int32.Parse(node.Attributes["value"].Value));
+                        SetDwordValue(rootKey, XmlConvert.DecodeName(node.Name), Int32.Parse(node.Attributes["value"].Value));
                     }
                 }
                 else
@@ -474,9 +475,9 @@ namespace PocketRegistry
                     // 26 is the length of the prefix added on export, so Substring(26) gives back
                     // the original key name.
                     if (node.Name.StartsWith("CERegisterNumberConversion"))
-                        keyName = node.Name.Substring(26);
+                        keyName = XmlConvert.DecodeName(node.Name).Substring(26);
                     else
-                        keyName = node.Name;
+                        keyName = XmlConvert.DecodeName(node.Name);
 
 
                     // Open first and create only when the open leaves the handle at 0, so an
@@ -484,8 +485,14 @@ namespace PocketRegistry
                     RegOpenKeyEx(rootKey, keyName, 0, 0, ref newKey);
                     if (newKey == 0)
                         RegCreateKeyEx(rootKey, keyName, 0, String.Empty, 0, 0, 0, ref newKey, ref disp);
-                    ImportRegistry(node, newKey);
-                    RegCloseKey(newKey);
+                    try
+                    {
+                        ImportRegistry(node, newKey);
+                    }
+                    finally
+                    {
+                        RegCloseKey(newKey);
+                    }
                 }
 
             }
@@ -502,6 +509,7 @@ namespace PocketRegistry
         /// <returns></returns>
         public static Boolean SaveRegKey(RegRoot root, string Path, string filename, string name)
         {
+            uint rootKey = 0;
             try
             {
                 System.Xml.XmlDocument regXml = new XmlDocument();
@@ -510,19 +518,20 @@ namespace PocketRegistry
                 // element name or LoadXml throws.
                 regXml.LoadXml("<?xml version=\"1.0\" encoding=\"gb2312\" ?> <" + name + "></" + name + ">");
                 XmlNode root_node = regXml.DocumentElement;
-                uint rootKey = OpenKey(root, Path);
+                rootKey = OpenKey(root, Path);
                 // The XML tree is filled completely before Save; a failure partway leaves the file
                 // unwritten and the method returns false.
                 ExportRegistry(rootKey, root_node);
                 regXml.Save(filename);
-                // The key is closed only on success; an exception before this point leaves it
-                // open.
+                // The key is closed here on success, and in the catch when an exception comes
+                // first.
                 RegCloseKey(rootKey);
 
                 return true;
             }
             catch
             {
+                RegCloseKey(rootKey);
                 return false;
             }
 
@@ -541,6 +550,7 @@ namespace PocketRegistry
         /// <returns></returns>
         public static Boolean ReplaceRegKey(RegRoot root, string Path, string keyName, string filename)
         {
+            uint rootKey = 0;
             try
             {
                 XmlDocument fileXml = new XmlDocument();
@@ -554,7 +564,7 @@ namespace PocketRegistry
 
                 // Path and keyName are joined directly, so Path must already end with a separator
                 // for this to reach the subkey.
-                uint rootKey = OpenKey(root, Path + keyName);
+                rootKey = OpenKey(root, Path + keyName);
                 if (rootKey != 0)
                 {
                     RegCloseKey(rootKey);
@@ -574,6 +584,7 @@ namespace PocketRegistry
             }
             catch
             {
+                RegCloseKey(rootKey);
                 return false;
             }
         }
