@@ -155,9 +155,8 @@ namespace DatePicker
             SystemTime sysTime = new SystemTime();
             try
             {
-                // 0x1000 + 1 is DTM_GETSYSTEMTIME; SystemTime is a class, so the control fills the
-                // marshalled instance.
-                SendMessageSystemTime(DTP_hWnd, 0x1000 + 1, 0, sysTime);
+                // SystemTime is a class, so the control fills the marshalled instance.
+                SendMessageSystemTime(DTP_hWnd, DTM_GETSYSTEMTIME, 0, sysTime);
 
                 // sysTime was created above and never reassigned before this check, so it is never
                 // null here.
@@ -199,9 +198,8 @@ namespace DatePicker
             sysTime.Minute = ushort.Parse(NewDate.Minute.ToString());
             sysTime.Hour = ushort.Parse(NewDate.Hour.ToString());
 
-            // 0x1000 + 2 is DTM_SETSYSTEMTIME with wParam 0; milliseconds and day of week are sent
-            // as 0.
-            SendMessageSystemTime(DTPr_hWnd, 0x1000 + 2, 0, sysTime);
+            // wParam is 0; milliseconds and day of week are sent as 0.
+            SendMessageSystemTime(DTPr_hWnd, DTM_SETSYSTEMTIME, 0, sysTime);
 
         }
         /// <summary>
