@@ -116,7 +116,7 @@ namespace DatePicker
 
         /// <summary>
         /// Window text that creeper searches for; set by Load_DTPicker before the search starts and
-        /// read by isDTPicker.
+        /// read by isDTPickerPanel.
         /// </summary>
         private static string pnlDateTimePickerText;
 
@@ -227,7 +227,7 @@ namespace DatePicker
 
         public static IntPtr Load_DTPicker(IntPtr FormHandle, string pnlDTP_Text, int cWidth, int cHeight)
         {
-            IntPtr pnLEnterNumbers, ctrlFirstChild, ctrlReturned;
+            IntPtr ctrlDTPicker, ctrlFirstChild, ctrlReturned;
             InitCommonControlsExType Controls;
 
             Controls = new InitCommonControlsExType();
@@ -259,16 +259,16 @@ namespace DatePicker
 
                 // The picker becomes a child of the found window, placed at its top-left corner
                 // with the given size.
-                pnLEnterNumbers = CreateWindowEx(0, DATETIMEPICK_CLASS.ToCharArray(),
+                ctrlDTPicker = CreateWindowEx(0, DATETIMEPICK_CLASS.ToCharArray(),
                     "".ToCharArray(), WS_VISIBLE_WS_BORDER_WS_CHILD, 0, 0, cWidth, cHeight, ctrlReturned, 0, 0, null);
 
-                if (IntPtr.Zero.Equals(pnLEnterNumbers))
+                if (IntPtr.Zero.Equals(ctrlDTPicker))
                 {
                     MessageBox.Show("Can't create DTPicker. returned is: " + Marshal.GetLastWin32Error(), "WinAPI Error");
                     return IntPtr.Zero;
                 }
 
-                return pnLEnterNumbers;
+                return ctrlDTPicker;
             }
             catch (Exception ex)
             {
@@ -288,7 +288,7 @@ namespace DatePicker
 
             do
             {
-                if (isDTPicker(h))
+                if (isDTPickerPanel(h))
                 {
                     return h;
                 }
@@ -299,7 +299,7 @@ namespace DatePicker
 
                 if (false == firstCtrl.Equals(IntPtr.Zero))
                 {
-                    if (isDTPicker(firstCtrl))
+                    if (isDTPickerPanel(firstCtrl))
                     {
                         return firstCtrl;
                     }
@@ -328,7 +328,7 @@ namespace DatePicker
             return h;
 
         }
-        private static bool isDTPicker(IntPtr h)
+        private static bool isDTPickerPanel(IntPtr h)
         {
             StringBuilder sb = new StringBuilder();
             // One extra slot beyond the 250 passed to GetWindowText leaves room for the
