@@ -138,10 +138,9 @@ namespace PocketRegistry
         /// <returns>成功返回0</returns>
         private static int SetDwordValue(uint Key, string Name, int Value)
         {
-            byte[] data = new byte[4];
             // BitConverter gives the bytes in machine order, which is little-endian on the devices
             // this targets, matching REG_DWORD.
-            data = BitConverter.GetBytes(Value);
+            byte[] data = BitConverter.GetBytes(Value);
             int ret = RegSetValueEx(Key, Name, 0, REG_DWORD, data, 4);
             return ret;
         }
